@@ -1,8 +1,8 @@
 namespace solberen
 {
   /// <summary>
-  /// A unit's power type, UnitInfo.powerType (tag 13). No file here reads or sets a field of it, so it
-  /// declares none: the fields a peer sends are kept in the extension object and written again.
+  /// A unit's power type, UnitInfo.powerType (tag 13). No file here reads or sets a field of it, so
+  /// it declares none: the fields a peer sends are kept in the extension object and written again.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PowerType")]
   public class PowerType : global::ProtoBuf.IExtensible
