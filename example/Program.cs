@@ -14,7 +14,7 @@ stream.Position = 0;
 var receivedRequest = Serializer.Deserialize<ReqSellUnit>(stream);
 Console.WriteLine("unitUniqueId: " + string.Join(", ", receivedRequest.unitUniqueId));
 
-// The server replies with the player's money and the units left.
+// The server replies with money, gotMoney and a unit list.
 var reply = new RspSellUnit { header = new ProtoHeader(), money = 5000, gotMoney = 1200 };
 reply.unitList.Add(new UserUnit { uniqueId = 103, unitId = 7, level = 12 });
 stream = new MemoryStream();
